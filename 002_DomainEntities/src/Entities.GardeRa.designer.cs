@@ -600,5 +600,84 @@ namespace Domain.Entities
 			entity.SubComponent = null;
 		}
 	}
+	
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Components")]
+	public class Component : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private long _CompID;
+		
+		private EntitySet<SubComponent> _SubComponents;
+		
+		public Component()
+		{
+			this._SubComponents = new EntitySet<SubComponent>(new Action<SubComponent>(this.attach_SubComponents), new Action<SubComponent>(this.detach_SubComponents));
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CompID", DbType="BigInt NOT NULL", IsPrimaryKey=true)]
+		public long CompID
+		{
+			get
+			{
+				return this._CompID;
+			}
+			set
+			{
+				if ((this._CompID != value))
+				{
+					this.SendPropertyChanging();
+					this._CompID = value;
+					this.SendPropertyChanged("CompID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Component_SubComponent", Storage="_SubComponents", ThisKey="CompID", OtherKey="CompID")]
+		public EntitySet<SubComponent> SubComponents
+		{
+			get
+			{
+				return this._SubComponents;
+			}
+			set
+			{
+				this._SubComponents.Assign(value);
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
+		private void attach_SubComponents(SubComponent entity)
+		{
+			this.SendPropertyChanging();
+			entity.Component = this;
+		}
+		
+		private void detach_SubComponents(SubComponent entity)
+		{
+			this.SendPropertyChanging();
+			entity.Component = null;
+		}
+	}
 }
 #pragma warning restore 1591
