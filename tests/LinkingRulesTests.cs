@@ -66,7 +66,8 @@ namespace Domain.Entities.Tests
 
 			public object Unlinked
 			{
-				get { return this.ChildKey.PropertyType.IsValueType && Nullable.GetUnderlyingType(this.ChildKey.PropertyType) == null ? Activator.CreateInstance(this.ChildKey.PropertyType) : null; }
+				// 0 for an int or long key, null for the nullable RegularExpression key.
+				get { return Activator.CreateInstance(this.ChildKey.PropertyType); }
 			}
 		}
 
