@@ -60,20 +60,19 @@ namespace Example
 			db.SubmitChanges();
 		}
 
-		// Each query is read to its end before its references load: the stand-in's SQLite reports
-		// INTEGER columns as Int64, which a reader buffered for such a load cannot hand back as Int.
+		// The loops follow references while their queries are still being read.
 		private static void Print(DataContext db)
 		{
-			foreach (OrgAttValue value in db.GetTable<OrgAttValue>().Where(v => v.Organization.OrgID == 1).ToList())
+			foreach (OrgAttValue value in db.GetTable<OrgAttValue>().Where(v => v.Organization.OrgID == 1))
 				Console.WriteLine("organization {0} ({1}): attribute {2} '{3}' (field type {4}, pattern {5}) = '{6}'", value.OrgID, value.Organization.Announcement,
 					value.OrgAttID, value.OrgAttribute.OrgAttName, value.OrgAttribute.FieldType, value.OrgAttribute.RegularExpression, value.Value);
-			foreach (MeetingDetail entry in db.GetTable<MeetingDetail>().Where(d => d.Employee.EmpID == 100).ToList())
-				Console.WriteLine("meeting {0}, employee {1}: yesterday '{2}', today '{3}', tomorrow '{4}'", entry.MeetingID, entry.EmpID, entry.Yesterday, entry.Today, entry.Tomorrow);
-			foreach (Issue issue in db.GetTable<Issue>().Where(i => i.IssueType.TypeName == "Bug").OrderBy(i => i.IssueID).ToList())
+			MeetingDetail entry = db.GetTable<MeetingDetail>().First(d => d.Employee.EmpID == 100);
+			Console.WriteLine("meeting {0}, employee {1}: yesterday '{2}', today '{3}', tomorrow '{4}'", entry.MeetingID, entry.EmpID, entry.Yesterday, entry.Today, entry.Tomorrow);
+			foreach (Issue issue in db.GetTable<Issue>().Where(i => i.IssueType.TypeName == "Bug").OrderBy(i => i.IssueID))
 				Console.WriteLine("issue {0}: type {1} '{2}', priority {3} '{4}', state {5}, depends on [{6}], attributes [{7}], assigned {8}", issue.IssueID, issue.TypeID, issue.IssueType.TypeName,
 					issue.PriorityID, issue.IssuePriority.PriorityName, issue.StateID, string.Join(", ", issue.IssuesDependencies.Select(d => d.DependsOn)),
 					string.Join(", ", issue.IssueAttValues.Select(v => v.IssueAttID + " '" + v.IssueAttribute.IssueAttName + "' = '" + v.Value + "'")), issue.AssignedIssues.Count > 0);
-			foreach (SubCompAttValue value in db.GetTable<SubCompAttValue>().Where(v => v.SubComponent.Component.CompID == 300).ToList())
+			foreach (SubCompAttValue value in db.GetTable<SubCompAttValue>().Where(v => v.SubComponent.Component.CompID == 300))
 				Console.WriteLine("component {0}, sub-component {1}: attribute {2} '{3}' = '{4}'", value.SubComponent.CompID, value.SubCompID, value.SubCompAttID, value.SubCompAttribute.SubCompAttName, value.Value);
 		}
 	}

@@ -2,17 +2,18 @@
  * Stand-in for the SQL Server connection that the entities' callers hand to
  * System.Data.Linq.DataContext; no SQL Server can be had here. It hands the T-SQL that LINQ to SQL
  * writes on to an in-memory SQLite database (Mono.Data.Sqlite). On Open it attaches a database
- * named dbo and creates the tables of schema.sql in it. The one text it rewrites is the identity
+ * named dbo and creates the tables of schema.sql in it. It rewrites two texts: the identity
  * read-back that LINQ to SQL appends after an insert into an IDENTITY column, which becomes
- * SQLite's last_insert_rowid(). Its transactions report this connection as theirs, as
- * SubmitChanges requires. The data lasts while the connection stays open, so a caller opens it
- * before building DataContexts on it. SQLite reports INTEGER columns as Int64, which a reader that
- * LINQ to SQL buffers (to load a reference while a query is still being read) cannot hand back as
- * Int: read a query to its end (ToList) before following its references.
+ * SQLite's last_insert_rowid(), and SELECT TOP (n), which becomes that SELECT with LIMIT n. Its
+ * transactions report this connection as theirs, as SubmitChanges requires. Its connection string
+ * allows several open readers, so LINQ to SQL leaves a query's reader open while it loads a
+ * reference. The data lasts while the connection stays open, so a caller opens it before building
+ * DataContexts on it.
  */
 using System.Data;
 using System.Data.Common;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
@@ -20,7 +21,7 @@ namespace Stubs
 {
 	public sealed class SqlServerStandIn : DbConnection
 	{
-		private readonly SqliteConnection inner = new SqliteConnection("Data Source=:memory:");
+		private readonly SqliteConnection inner = new SqliteConnection("Data Source=:memory:;MultipleActiveResultSets=true");
 
 		public override string ConnectionString { get { return this.inner.ConnectionString; } set { this.inner.ConnectionString = value; } }
 
@@ -87,6 +88,9 @@ namespace Stubs
 			// LINQ to SQL appends this, with no ';' before it, after an insert into an IDENTITY column.
 			private static readonly Regex IdentityReadBack = new Regex(@"SELECT CONVERT\((Int|BigInt),SCOPE_IDENTITY\(\)\) AS \[value\]");
 
+			// First() and Take(n) write SELECT TOP (n), at the top or in a parenthesized sub-select.
+			private static readonly Regex Top = new Regex(@"SELECT TOP \((@?\w+)\) ");
+
 			private readonly SqliteCommand inner;
 			private SqlServerStandIn connection;
 			private Transaction transaction;
@@ -96,7 +100,23 @@ namespace Stubs
 			public override string CommandText
 			{
 				get { return this.inner.CommandText; }
-				set { this.inner.CommandText = value == null ? null : IdentityReadBack.Replace(value, ";SELECT last_insert_rowid() AS [value]"); }
+				set { this.inner.CommandText = value == null ? null : LimitForTop(IdentityReadBack.Replace(value, ";SELECT last_insert_rowid() AS [value]")); }
+			}
+
+			// Turns each SELECT TOP (n) into that SELECT with LIMIT n where its text ends: at the
+			// parenthesis that closes its sub-select, or at the end of the command. The last comes
+			// first, so that an outer SELECT's scan runs over its sub-selects' rewritten text.
+			private static string LimitForTop(string text)
+			{
+				foreach (Match top in Top.Matches(text).Cast<Match>().Reverse())
+				{
+					int end = top.Index + top.Length, depth = 0;
+					for (; end < text.Length && depth >= 0; end++)
+						depth += text[end] == '(' ? 1 : text[end] == ')' ? -1 : 0;
+					if (depth < 0) end--;
+					text = text.Insert(end, " LIMIT " + top.Groups[1].Value).Remove(top.Index + "SELECT ".Length, top.Length - "SELECT ".Length);
+				}
+				return text;
 			}
 
 			public override int CommandTimeout { get { return this.inner.CommandTimeout; } set { this.inner.CommandTimeout = value; } }
