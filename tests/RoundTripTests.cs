@@ -103,6 +103,22 @@ namespace Domain.Entities.Tests
 		}
 
 		[Fact]
+		public void ChangesSubmittedWhileAQueryIsStillBeingReadAreSaved()
+		{
+			var text = new FieldType { FieldID = 1 };
+			this.Save(new OrgAttribute { OrgAttName = "Sprint length", FieldType1 = text }, new OrgAttribute { OrgAttName = "Team size", FieldType1 = text });
+
+			var db = new DataContext(this.connection);
+			foreach (OrgAttribute attribute in db.GetTable<OrgAttribute>())
+			{
+				attribute.DefaultValue = "unset";
+				db.SubmitChanges();
+			}
+
+			Assert.Equal(new[] { "unset", "unset" }, new DataContext(this.connection).GetTable<OrgAttribute>().Select(a => a.DefaultValue));
+		}
+
+		[Fact]
 		public void AnEditAndADeleteAreSeenByANewContext()
 		{
 			var organization = new Organization { OrgID = 1, Announcement = "Stand-up at nine" };
