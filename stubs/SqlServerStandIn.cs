@@ -8,7 +8,8 @@
  * transactions report this connection as theirs, as SubmitChanges requires. Its connection string
  * allows several open readers, so LINQ to SQL leaves a query's reader open while it loads a
  * reference. The data lasts while the connection stays open, so a caller opens it before building
- * DataContexts on it.
+ * DataContexts on it. SQLite lacks SQL Server's LEN, CONVERT and OUTER APPLY, and its + adds
+ * strings as numbers: queries that write those fail, or with + give a wrong result.
  */
 using System.Data;
 using System.Data.Common;
